@@ -12,7 +12,6 @@ using System.Web;
 
 using System.Net.Security;
 using System.Runtime.Remoting;
-using System.Runtime.Remoting.Messaging;
 
 using Ramco.VW.RT.State;
 using Ramco.VW.RT.Web.Core;

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Collections;
 using System.Web;
 using Ramco.VW.RT.Web.Core;
-using Ramco.VW.RT.Web.Core.WebTask;
 using Ramco.VW.RT.Web.Controls;
 using System.Xml;
 using Ramco.VW.RT.State;

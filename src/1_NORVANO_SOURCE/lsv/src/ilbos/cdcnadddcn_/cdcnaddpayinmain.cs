@@ -6,14 +6,10 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Web.Services;
 using System.Xml;
-using Norvano.VW.RT.Intercepter;
-using Norvano.VW.RT.Web.Core;
-using Norvano.VW.RT.Web.Contracts;
-using Norvano.VW.RT.Web.Controls;
-using Norvano.VW.RT.Web.Contracts.UIPhase;
-using Norvano.VW.RT.State;
-using Norvano.VW.RT.Web.Renderer;
-using Plf.Norvano.WebCallout.Interface; 
+using Ramco.VW.RT.Web.Core;
+using Ramco.VW.RT.Web.Controls;
+using Ramco.VW.RT.State;
+using Plf.Ramco.WebCallout.Interface; 
 namespace cdcnadddcn_
 {
     /// <summary>
@@ -2812,8 +2808,8 @@ namespace cdcnadddcn_
                 // The error messages are sent to the session's message object, instead of just
                 // showing up as an unhandled message.
 
-                Norvano.VW.RT.Web.Core.ISessionManager iSManager = HttpContext.Current.Session["SessionManager"] as Norvano.VW.RT.Web.Core.ISessionManager;
-                Norvano.VW.RT.Web.Core.IMessage iMessageObject = iSManager.GetMessageObject();
+                Ramco.VW.RT.Web.Core.ISessionManager iSManager = HttpContext.Current.Session["SessionManager"] as Ramco.VW.RT.Web.Core.ISessionManager;
+                Ramco.VW.RT.Web.Core.IMessage iMessageObject = iSManager.GetMessageObject();
 
                 iMessageObject.AddMessage(sErrNumber, sErrMessage, sMethod, "", "5");
             }
