@@ -1,5 +1,3 @@
-using System.Collections.Generic;
-using System.Linq;
 using Ramco.VW.RT.Web.Core;
 using Xunit;
 
@@ -7,17 +5,12 @@ namespace cdcnadddcn.Tests
 {
     public class FillMessageObjectTests
     {
-        public static IEnumerable<object[]> IlboCodes()
-        {
-            return Runtime.IlboCodes.Select(code => new object[] { code });
-        }
-
         static void FillMessageObject(object callout)
         {
             callout.GetType().GetMethod("FillMessageObject").Invoke(callout, new object[] { "cdcnaddpaymain : PerformTask()", "ILBO0009", "failed" });
         }
 
-        [Theory, MemberData(nameof(IlboCodes))]
+        [Theory, MemberData(nameof(Runtime.IlboCodes), MemberType = typeof(Runtime))]
         public void PostsTheErrorToTheSessionsMessageObject(string ilboCode)
         {
             var sessionManager = new SessionManager();
@@ -29,7 +22,7 @@ namespace cdcnadddcn.Tests
             Assert.Equal(new[] { "ILBO0009", "failed", "cdcnaddpaymain : PerformTask()", "", "5" }, Assert.Single(messages));
         }
 
-        [Theory, MemberData(nameof(IlboCodes))]
+        [Theory, MemberData(nameof(Runtime.IlboCodes), MemberType = typeof(Runtime))]
         public void ThrowsNothingWithoutASessionManager(string ilboCode)
         {
             Runtime.NewRequest(null);

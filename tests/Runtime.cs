@@ -1,4 +1,6 @@
 using System;
+using System.Collections.Generic;
+using System.Linq;
 using System.IO;
 using System.Web;
 using System.Web.SessionState;
@@ -10,13 +12,17 @@ using Ramco.VW.RT.Web.Core;
 namespace cdcnadddcn.Tests
 {
     /// <summary>What the runtime has on a request: an HttpContext with an in-process session, and a screen's callout by its ILBO code.</summary>
-    static class Runtime
+    public static class Runtime
     {
-        public static readonly string[] IlboCodes =
+        /// <summary>The eight screens' ILBO codes, as theory data.</summary>
+        public static IEnumerable<object[]> IlboCodes()
         {
-            "cdcnaddpayinmain", "cdcnadddcn0note", "cdcnaddtcdmain", "cdcnadddochlp",
-            "cdcnaddpaymain", "cdcnaddaccinfomain", "cdcnaddvatposmain", "cdcnaddvatmain",
-        };
+            return new[]
+            {
+                "cdcnaddpayinmain", "cdcnadddcn0note", "cdcnaddtcdmain", "cdcnadddochlp",
+                "cdcnaddpaymain", "cdcnaddaccinfomain", "cdcnaddvatposmain", "cdcnaddvatmain",
+            }.Select(code => new object[] { code });
+        }
 
         public static object Open(string ilboCode)
         {

@@ -27,12 +27,7 @@ namespace cdcnadddcn.Tests
             Runtime.NewRequest(ISManager);
         }
 
-        public static IEnumerable<object[]> IlboCodes()
-        {
-            return FillMessageObjectTests.IlboCodes();
-        }
-
-        [Theory, MemberData(nameof(IlboCodes))]
+        [Theory, MemberData(nameof(Runtime.IlboCodes), MemberType = typeof(Runtime))]
         public void OpeningTheScreenGoesOn(string ilboCode)
         {
             var callout = (IIlboCallOut)Runtime.Open(ilboCode);
@@ -49,7 +44,7 @@ namespace cdcnadddcn.Tests
             Assert.True(callout.Constructor_End(ref items));
         }
 
-        [Theory, MemberData(nameof(IlboCodes))]
+        [Theory, MemberData(nameof(Runtime.IlboCodes), MemberType = typeof(Runtime))]
         public void RenderingAnswersTheScreensDefaults(string ilboCode)
         {
             object screen = Runtime.Open(ilboCode);
@@ -79,7 +74,7 @@ namespace cdcnadddcn.Tests
             Assert.Equal("", callout.GetDisplayURL_End(ref tab));
         }
 
-        [Theory, MemberData(nameof(IlboCodes))]
+        [Theory, MemberData(nameof(Runtime.IlboCodes), MemberType = typeof(Runtime))]
         public void TakingInputKeepsTheContextDefaults(string ilboCode)
         {
             object screen = Runtime.Open(ilboCode);
@@ -104,7 +99,7 @@ namespace cdcnadddcn.Tests
             Assert.Null(callout.GetContextValue_End(ref name, ref items));
         }
 
-        [Theory, MemberData(nameof(IlboCodes))]
+        [Theory, MemberData(nameof(Runtime.IlboCodes), MemberType = typeof(Runtime))]
         public void PerformingTheTaskGoesOnWithNoTargetUrl(string ilboCode)
         {
             object screen = Runtime.Open(ilboCode);
@@ -131,7 +126,7 @@ namespace cdcnadddcn.Tests
             Assert.All(answers, a => Assert.Equal(Tuple.Create(true, ""), a));
         }
 
-        [Theory, MemberData(nameof(IlboCodes))]
+        [Theory, MemberData(nameof(Runtime.IlboCodes), MemberType = typeof(Runtime))]
         public void PerformingTheTaskAsynchronouslyGoesOn(string ilboCode)
         {
             var callout = (IIlboCallOut)Runtime.Open(ilboCode);
@@ -154,7 +149,7 @@ namespace cdcnadddcn.Tests
             Assert.True(callout.EndPerformTask_End(ar, ref items, ref ISMContext, ref ISManager, ref IMsg, ref IHandler, ref IDBroker, ref bServiceResult));
         }
 
-        [Theory, MemberData(nameof(IlboCodes))]
+        [Theory, MemberData(nameof(Runtime.IlboCodes), MemberType = typeof(Runtime))]
         public void ResettingPostsNoMessage(string ilboCode)
         {
             object screen = Runtime.Open(ilboCode);
