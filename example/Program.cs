@@ -163,7 +163,7 @@ static class Program
             {
                 Call("ExecuteService_Start", bServiceResult = callout.ExecuteService_Start(ref service));
                 Call("ExecuteService_End", bServiceResult = callout.ExecuteService_End(ref service));
-            }, "ExecuteService_ErrHdlr", ex => callout.ExecuteService_ErrHdlr(ref service, ref ex));
+            }, "ExecuteService_ErrHdlr", ex => { bServiceResult = false; return callout.ExecuteService_ErrHdlr(ref service, ref ex); });
             Call("PerformTask_After_ExecuteService", callout.PerformTask_After_ExecuteService(controlId, eventName, details, out sTargetURL, ref items, ref ISMContext, ref ISManager, ref IMsg, ref IHandler, ref IDBroker, ref bServiceResult), sTargetURL);
             Call("IILBO.PerformTask", ilbo.PerformTask(controlId, eventName, details, out sTargetURL), sTargetURL);
             Call("PerformTask_End", callout.PerformTask_End(controlId, eventName, details, out sTargetURL, ref items, ref ISMContext, ref ISManager, ref IMsg, ref IHandler, ref IDBroker, ref bServiceResult), sTargetURL);
@@ -183,7 +183,7 @@ static class Program
             Call("BeginPerformTask_After_Context", callout.BeginPerformTask_After_Context(cb, reqState, ref items, ref ISMContext, ref ISManager, ref IMsg, ref IHandler, ref IDBroker));
             Call("BeginPerformTask_Before_ExecuteService", callout.BeginPerformTask_Before_ExecuteService(cb, reqState, ref items, ref ISMContext, ref ISManager, ref IMsg, ref IHandler, ref IDBroker));
             Step(() => Call("BeginExecuteService_Start", bServiceResult = callout.BeginExecuteService_Start(cb, reqState)),
-                "BeginExecuteService_ErrHdlr", ex => callout.BeginExecuteService_ErrHdlr(cb, reqState, ref ex));
+                "BeginExecuteService_ErrHdlr", ex => { bServiceResult = false; return callout.BeginExecuteService_ErrHdlr(cb, reqState, ref ex); });
             Call("BeginPerformTask_After_ExecuteService", callout.BeginPerformTask_After_ExecuteService(cb, reqState, ref items, ref ISMContext, ref ISManager, ref IMsg, ref IHandler, ref IDBroker, ref bServiceResult));
             Call("BeginPerformTask_End", callout.BeginPerformTask_End(cb, reqState, ref items));
         }, "BeginPerformTask_ErrHdlr", ex => callout.BeginPerformTask_ErrHdlr(cb, reqState, ref items, ref ex));
@@ -192,7 +192,7 @@ static class Program
             Call("EndPerformTask_Start", callout.EndPerformTask_Start(ar));
             Call("EndPerformTask_After_Context", callout.EndPerformTask_After_Context(ar, ref items, ref ISMContext, ref ISManager, ref IMsg, ref IHandler, ref IDBroker));
             Step(() => Call("EndExecuteService_End", bServiceResult = callout.EndExecuteService_End(ref ar)),
-                "EndExecuteService_ErrHdlr", ex => callout.EndExecuteService_ErrHdlr(ref ar, ref ex));
+                "EndExecuteService_ErrHdlr", ex => { bServiceResult = false; return callout.EndExecuteService_ErrHdlr(ref ar, ref ex); });
             Call("EndPerformTask_After_ExecuteService", callout.EndPerformTask_After_ExecuteService(ar, ref items, ref ISMContext, ref ISManager, ref IMsg, ref IHandler, ref IDBroker, ref bServiceResult));
             Call("EndPerformTask_End", callout.EndPerformTask_End(ar, ref items, ref ISMContext, ref ISManager, ref IMsg, ref IHandler, ref IDBroker, ref bServiceResult));
         }, "EndPerformTask_ErrHdlr", ex => callout.EndPerformTask_ErrHdlr(ar, ref items, ref ex));
