@@ -21,10 +21,10 @@ namespace cdcnadddcn_
         {
             return null;
         }
-        catch (Exception hXerr)
+        catch (Exception Err)
         {
-            this.FillMessageObject("ep_ui_prf : GetControl(sControlID = \"" + sControlID + "\")", "ILBO0004", hXerr.Message);
-            throw new Exception(hXerr.Message, hXerr);
+            this.FillMessageObject("ep_ui_prf : GetControl(sControlID = \"" + sControlID + "\")", "ILBO0004", Err.Message);
+            throw new Exception(Err.Message, Err);
         }
 
     }
@@ -36,10 +36,10 @@ namespace cdcnadddcn_
             return null;
 
         }
-        catch (Exception hXerr)
+        catch (Exception Err)
         {
-            this.FillMessageObject("ep_ui_prf : GetVariable(sVariable = \"" + sVariable + "\")", "ILBO0008", hXerr.Message);
-            throw new Exception(hXerr.Message, hXerr);
+            this.FillMessageObject("ep_ui_prf : GetVariable(sVariable = \"" + sVariable + "\")", "ILBO0008", Err.Message);
+            throw new Exception(Err.Message, Err);
         }
     }
    
@@ -50,11 +50,11 @@ namespace cdcnadddcn_
             return "";
 
         }
-        catch (Exception hXerr)
+        catch (Exception Err)
         {
 
-            this.FillMessageObject("ep_ui_prf : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance +")", "ILBO0005", hXerr.Message);
-            throw new Exception(hXerr.Message, hXerr);
+            this.FillMessageObject("ep_ui_prf : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance +")", "ILBO0005", Err.Message);
+            throw new Exception(Err.Message, Err);
         }
     }
 
@@ -65,11 +65,11 @@ namespace cdcnadddcn_
             return 1;
 
         }
-        catch (Exception hXerr)
+        catch (Exception Err)
         {
 
-            this.FillMessageObject("ep_ui_prf : GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\")", "ILBO0006", hXerr.Message);
-            throw new Exception(hXerr.Message, hXerr);
+            this.FillMessageObject("ep_ui_prf : GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\")", "ILBO0006", Err.Message);
+            throw new Exception(Err.Message, Err);
         }
     }
 
@@ -79,11 +79,11 @@ namespace cdcnadddcn_
         {
 
         }
-        catch (Exception hXerr)
+        catch (Exception Err)
         {
 
-            this.FillMessageObject("ep_ui_prf : SetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ", sValue = \"" + sValue + "\")", "ILBO0007", hXerr.Message);
-            throw new Exception(hXerr.Message, hXerr);
+            this.FillMessageObject("ep_ui_prf : SetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ", sValue = \"" + sValue + "\")", "ILBO0007", Err.Message);
+            throw new Exception(Err.Message, Err);
         }
     }
 
@@ -108,11 +108,11 @@ namespace cdcnadddcn_
            
 
         }
-        catch (Exception hXerr)
+        catch (Exception Err)
         {
 
-            this.FillMessageObject("ep_ui_prf : UpdateScreenData(sTabName = \"" + sTabName +"\", nodeScreenInfo =\""+ nodeScreenInfo.OuterXml +"\")", "ILBO0010", hXerr.Message);
-            throw new Exception(hXerr.Message, hXerr);
+            this.FillMessageObject("ep_ui_prf : UpdateScreenData(sTabName = \"" + sTabName +"\", nodeScreenInfo =\""+ nodeScreenInfo.OuterXml +"\")", "ILBO0010", Err.Message);
+            throw new Exception(Err.Message, Err);
         }
     }
 
@@ -122,10 +122,10 @@ namespace cdcnadddcn_
         {
             return "";
         }
-        catch (Exception hXerr)
+        catch (Exception Err)
         {
-            this.FillMessageObject("ep_ui_prf : GetDisplayURL(sTabName = \"" + sTabName + "\")", "ILBO0018", hXerr.Message);
-            throw new Exception(hXerr.Message, hXerr);
+            this.FillMessageObject("ep_ui_prf : GetDisplayURL(sTabName = \"" + sTabName + "\")", "ILBO0018", Err.Message);
+            throw new Exception(Err.Message, Err);
         }
     }
 
@@ -136,11 +136,11 @@ namespace cdcnadddcn_
         try
         {
         }
-        catch (Exception hXerr)
+        catch (Exception Err)
         {
 
-            this.FillMessageObject("ep_ui_prf : GetTaskData(sTabName = \"" + sTabName +"\", sTaskName = \""+ sTaskName +"\",  nodeScreenInfo = \"" + nodeScreenInfo.OuterXml +"\" )", "ILBO0017", hXerr.Message);
-            throw new Exception(hXerr.Message, hXerr);
+            this.FillMessageObject("ep_ui_prf : GetTaskData(sTabName = \"" + sTabName +"\", sTaskName = \""+ sTaskName +"\",  nodeScreenInfo = \"" + nodeScreenInfo.OuterXml +"\" )", "ILBO0017", Err.Message);
+            throw new Exception(Err.Message, Err);
         }
     }
 
@@ -150,11 +150,11 @@ namespace cdcnadddcn_
         {
             
         }
-        catch (Exception hXerr)
+        catch (Exception Err)
         {
 
-            this.FillMessageObject("ep_ui_prf : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml+"\")", "ILBO0016", hXerr.Message);
-            throw new Exception(hXerr.Message, hXerr);
+            this.FillMessageObject("ep_ui_prf : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml+"\")", "ILBO0016", Err.Message);
+            throw new Exception(Err.Message, Err);
         }
     }
 
@@ -165,11 +165,11 @@ namespace cdcnadddcn_
             return true;
 
         }
-        catch (Exception hXerr)
+        catch (Exception Err)
         {
 
-            this.FillMessageObject("ep_ui_prf : GetContextValue(sContextName = \"" + sContextName + "\")", "ILBO0014", hXerr.Message);
-            throw new Exception(hXerr.Message, hXerr);
+            this.FillMessageObject("ep_ui_prf : GetContextValue(sContextName = \"" + sContextName + "\")", "ILBO0014", Err.Message);
+            throw new Exception(Err.Message, Err);
         }
     }
 
@@ -179,11 +179,11 @@ namespace cdcnadddcn_
         {
 
         }
-        catch (Exception hXerr)
+        catch (Exception Err)
         {
 
-            this.FillMessageObject("ep_ui_prf : SetContextValue(sContextName = \"" + sContextName + "\", sContextValue = " + sContextValue +")", "ILBO0015", hXerr.Message);
-            throw new Exception(hXerr.Message, hXerr);
+            this.FillMessageObject("ep_ui_prf : SetContextValue(sContextName = \"" + sContextName + "\", sContextValue = " + sContextValue +")", "ILBO0015", Err.Message);
+            throw new Exception(Err.Message, Err);
         }
     }
 
@@ -193,10 +193,10 @@ namespace cdcnadddcn_
         {
             return true;
         }
-        catch (Exception hXerr)
+        catch (Exception Err)
         {
-            this.FillMessageObject("ep_ui_prf : PreProcess1()", "ILBO0011", hXerr.Message);
-            throw new Exception(hXerr.Message, hXerr);
+            this.FillMessageObject("ep_ui_prf : PreProcess1()", "ILBO0011", Err.Message);
+            throw new Exception(Err.Message, Err);
         }
     }
 
@@ -206,10 +206,10 @@ namespace cdcnadddcn_
         {
             return true;
         }
-        catch (Exception hXerr)
+        catch (Exception Err)
         {
-            this.FillMessageObject("ep_ui_prf : PreProcess2()", "ILBO0012", hXerr.Message);
-            throw new Exception(hXerr.Message, hXerr);
+            this.FillMessageObject("ep_ui_prf : PreProcess2()", "ILBO0012", Err.Message);
+            throw new Exception(Err.Message, Err);
         }
     }
 
@@ -219,10 +219,10 @@ namespace cdcnadddcn_
         {
             return true;
         }
-        catch (Exception hXerr)
+        catch (Exception Err)
         {
-            this.FillMessageObject("ep_ui_prf : PreProcess3()", "ILBO0013", hXerr.Message);
-            throw new Exception(hXerr.Message, hXerr);
+            this.FillMessageObject("ep_ui_prf : PreProcess3()", "ILBO0013", Err.Message);
+            throw new Exception(Err.Message, Err);
         }
     }
 
@@ -232,10 +232,10 @@ namespace cdcnadddcn_
         {
 
         }
-        catch (Exception hXerr)
+        catch (Exception Err)
         {
-            this.FillMessageObject("ep_ui_prf : ResetControls()", "ILBO0002", hXerr.Message);
-            throw new Exception(hXerr.Message, hXerr);
+            this.FillMessageObject("ep_ui_prf : ResetControls()", "ILBO0002", Err.Message);
+            throw new Exception(Err.Message, Err);
         }
     }
 
@@ -347,11 +347,11 @@ namespace cdcnadddcn_
         {
 
         }
-        catch (Exception hXerr)
+        catch (Exception Err)
         {
 
-            this.FillMessageObject("cdcnadddcn0note : InitializeControls()", "ILBO0001", hXerr.Message);
-            throw new Exception(hXerr.Message, hXerr);
+            this.FillMessageObject("cdcnadddcn0note : InitializeControls()", "ILBO0001", Err.Message);
+            throw new Exception(Err.Message, Err);
         }
     }
 
@@ -361,11 +361,11 @@ namespace cdcnadddcn_
         {
 
         }
-        catch (Exception hXerr)
+        catch (Exception Err)
         {
 
-            this.FillMessageObject("cdcnadddcn0note : InitializeControls()", "ILBO0001", hXerr.Message);
-            throw new Exception(hXerr.Message, hXerr);
+            this.FillMessageObject("cdcnadddcn0note : InitializeControls()", "ILBO0001", Err.Message);
+            throw new Exception(Err.Message, Err);
         }
     }
 
@@ -375,11 +375,11 @@ namespace cdcnadddcn_
         {
 
         }
-        catch (Exception hXerr)
+        catch (Exception Err)
         {
 
-            this.FillMessageObject("cdcnadddcn0note : InitializeControls()", "ILBO0001", hXerr.Message);
-            throw new Exception(hXerr.Message, hXerr);
+            this.FillMessageObject("cdcnadddcn0note : InitializeControls()", "ILBO0001", Err.Message);
+            throw new Exception(Err.Message, Err);
         }
     }
 
@@ -389,11 +389,11 @@ namespace cdcnadddcn_
         {
 
         }
-        catch (Exception hXerr)
+        catch (Exception Err)
         {
 
-            this.FillMessageObject("cdcnadddcn0note : InitializeControls()", "ILBO0001", hXerr.Message);
-            throw new Exception(hXerr.Message, hXerr);
+            this.FillMessageObject("cdcnadddcn0note : InitializeControls()", "ILBO0001", Err.Message);
+            throw new Exception(Err.Message, Err);
         }
     }
 
@@ -403,11 +403,11 @@ namespace cdcnadddcn_
         {
 
         }
-        catch (Exception hXerr)
+        catch (Exception Err)
         {
 
-            this.FillMessageObject("cdcnadddcn0note : InitializeControls()", "ILBO0001", hXerr.Message);
-            throw new Exception(hXerr.Message, hXerr);
+            this.FillMessageObject("cdcnadddcn0note : InitializeControls()", "ILBO0001", Err.Message);
+            throw new Exception(Err.Message, Err);
         }
     }
 
@@ -417,11 +417,11 @@ namespace cdcnadddcn_
         {
 
         }
-        catch (Exception hXerr)
+        catch (Exception Err)
         {
 
-            this.FillMessageObject("cdcnadddcn0note : InitializeControls()", "ILBO0001", hXerr.Message);
-            throw new Exception(hXerr.Message, hXerr);
+            this.FillMessageObject("cdcnadddcn0note : InitializeControls()", "ILBO0001", Err.Message);
+            throw new Exception(Err.Message, Err);
         }
     }
 
@@ -431,11 +431,11 @@ namespace cdcnadddcn_
         {
 
         }
-        catch (Exception hXerr)
+        catch (Exception Err)
         {
 
-            this.FillMessageObject("cdcnadddcn0note : ResetControls()", "ILBO0002", hXerr.Message);
-            throw new Exception(hXerr.Message, hXerr);
+            this.FillMessageObject("cdcnadddcn0note : ResetControls()", "ILBO0002", Err.Message);
+            throw new Exception(Err.Message, Err);
         }
     }
 
@@ -445,11 +445,11 @@ namespace cdcnadddcn_
         {
 
         }
-        catch (Exception hXerr)
+        catch (Exception Err)
         {
 
-            this.FillMessageObject("cdcnadddcn0note : ResetControls()", "ILBO0002", hXerr.Message);
-            throw new Exception(hXerr.Message, hXerr);
+            this.FillMessageObject("cdcnadddcn0note : ResetControls()", "ILBO0002", Err.Message);
+            throw new Exception(Err.Message, Err);
         }
     }
 
@@ -459,11 +459,11 @@ namespace cdcnadddcn_
         {
 
         }
-        catch (Exception hXerr)
+        catch (Exception Err)
         {
 
-            this.FillMessageObject("cdcnadddcn0note : ResetControls()", "ILBO0002", hXerr.Message);
-            throw new Exception(hXerr.Message, hXerr);
+            this.FillMessageObject("cdcnadddcn0note : ResetControls()", "ILBO0002", Err.Message);
+            throw new Exception(Err.Message, Err);
         }
     }
 
@@ -473,11 +473,11 @@ namespace cdcnadddcn_
         {
 
         }
-        catch (Exception hXerr)
+        catch (Exception Err)
         {
 
-            this.FillMessageObject("cdcnadddcn0note : ResetControls()", "ILBO0002", hXerr.Message);
-            throw new Exception(hXerr.Message, hXerr);
+            this.FillMessageObject("cdcnadddcn0note : ResetControls()", "ILBO0002", Err.Message);
+            throw new Exception(Err.Message, Err);
         }
     }
 
@@ -487,11 +487,11 @@ namespace cdcnadddcn_
         {
 
         }
-        catch (Exception hXerr)
+        catch (Exception Err)
         {
 
-            this.FillMessageObject("cdcnadddcn0note : ResetControls()", "ILBO0002", hXerr.Message);
-            throw new Exception(hXerr.Message, hXerr);
+            this.FillMessageObject("cdcnadddcn0note : ResetControls()", "ILBO0002", Err.Message);
+            throw new Exception(Err.Message, Err);
         }
     }
 
@@ -501,11 +501,11 @@ namespace cdcnadddcn_
         {
 
         }
-        catch (Exception hXerr)
+        catch (Exception Err)
         {
 
-            this.FillMessageObject("cdcnadddcn0note : ResetControls()", "ILBO0002", hXerr.Message);
-            throw new Exception(hXerr.Message, hXerr);
+            this.FillMessageObject("cdcnadddcn0note : ResetControls()", "ILBO0002", Err.Message);
+            throw new Exception(Err.Message, Err);
         }
     }
 
@@ -515,11 +515,11 @@ namespace cdcnadddcn_
         {
 
         }
-        catch (Exception hXerr)
+        catch (Exception Err)
         {
 
-            this.FillMessageObject("cdcnadddcn0note : AddViewInfo()", "ILBO0003", hXerr.Message);
-            throw new Exception(hXerr.Message, hXerr);
+            this.FillMessageObject("cdcnadddcn0note : AddViewInfo()", "ILBO0003", Err.Message);
+            throw new Exception(Err.Message, Err);
         }
     }
 
@@ -529,11 +529,11 @@ namespace cdcnadddcn_
         {
 
         }
-        catch (Exception hXerr)
+        catch (Exception Err)
         {
 
-            this.FillMessageObject("cdcnadddcn0note : AddViewInfo()", "ILBO0003", hXerr.Message);
-            throw new Exception(hXerr.Message, hXerr);
+            this.FillMessageObject("cdcnadddcn0note : AddViewInfo()", "ILBO0003", Err.Message);
+            throw new Exception(Err.Message, Err);
         }
     }
 
@@ -543,11 +543,11 @@ namespace cdcnadddcn_
         {
 
         }
-        catch (Exception hXerr)
+        catch (Exception Err)
         {
 
-            this.FillMessageObject("cdcnadddcn0note : AddViewInfo()", "ILBO0003", hXerr.Message);
-            throw new Exception(hXerr.Message, hXerr);
+            this.FillMessageObject("cdcnadddcn0note : AddViewInfo()", "ILBO0003", Err.Message);
+            throw new Exception(Err.Message, Err);
         }
     }
 
@@ -557,11 +557,11 @@ namespace cdcnadddcn_
         {
 
         }
-        catch (Exception hXerr)
+        catch (Exception Err)
         {
 
-            this.FillMessageObject("cdcnadddcn0note : AddViewInfo()", "ILBO0003", hXerr.Message);
-            throw new Exception(hXerr.Message, hXerr);
+            this.FillMessageObject("cdcnadddcn0note : AddViewInfo()", "ILBO0003", Err.Message);
+            throw new Exception(Err.Message, Err);
         }
     }
 
@@ -571,11 +571,11 @@ namespace cdcnadddcn_
         {
 
         }
-        catch (Exception hXerr)
+        catch (Exception Err)
         {
 
-            this.FillMessageObject("cdcnadddcn0note : AddViewInfo()", "ILBO0003", hXerr.Message);
-            throw new Exception(hXerr.Message, hXerr);
+            this.FillMessageObject("cdcnadddcn0note : AddViewInfo()", "ILBO0003", Err.Message);
+            throw new Exception(Err.Message, Err);
         }
     }
 
@@ -585,11 +585,11 @@ namespace cdcnadddcn_
         {
 
         }
-        catch (Exception hXerr)
+        catch (Exception Err)
         {
 
-            this.FillMessageObject("cdcnadddcn0note : AddViewInfo()", "ILBO0003", hXerr.Message);
-            throw new Exception(hXerr.Message, hXerr);
+            this.FillMessageObject("cdcnadddcn0note : AddViewInfo()", "ILBO0003", Err.Message);
+            throw new Exception(Err.Message, Err);
         }
     }
 
@@ -599,11 +599,11 @@ namespace cdcnadddcn_
         {
 
         }
-        catch (Exception hXerr)
+        catch (Exception Err)
         {
 
-            this.FillMessageObject("cdcnadddcn0note : AddViewInfo()", "ILBO0003", hXerr.Message);
-            throw new Exception(hXerr.Message, hXerr);
+            this.FillMessageObject("cdcnadddcn0note : AddViewInfo()", "ILBO0003", Err.Message);
+            throw new Exception(Err.Message, Err);
         }
     }
 
@@ -613,11 +613,11 @@ namespace cdcnadddcn_
         {
 
         }
-        catch (Exception hXerr)
+        catch (Exception Err)
         {
 
-            this.FillMessageObject("cdcnadddcn0note : AddViewInfo()", "ILBO0003", hXerr.Message);
-            throw new Exception(hXerr.Message, hXerr);
+            this.FillMessageObject("cdcnadddcn0note : AddViewInfo()", "ILBO0003", Err.Message);
+            throw new Exception(Err.Message, Err);
         }
     }
 
@@ -627,10 +627,10 @@ namespace cdcnadddcn_
         {
             return null;
         }
-        catch (Exception hXerr)
+        catch (Exception Err)
         {
-            this.FillMessageObject("cdcnadddcn0note : GetControl(sControlID = \"" + sControlID + "\")", "ILBO0004", hXerr.Message);
-            throw new Exception(hXerr.Message, hXerr);
+            this.FillMessageObject("cdcnadddcn0note : GetControl(sControlID = \"" + sControlID + "\")", "ILBO0004", Err.Message);
+            throw new Exception(Err.Message, Err);
         }
     }
 
@@ -640,10 +640,10 @@ namespace cdcnadddcn_
         {
             return null;
         }
-        catch (Exception hXerr)
+        catch (Exception Err)
         {
-            this.FillMessageObject("cdcnadddcn0note : GetControl(sControlID = \"" + sControlID + "\")", "ILBO0004", hXerr.Message);
-            throw new Exception(hXerr.Message, hXerr);
+            this.FillMessageObject("cdcnadddcn0note : GetControl(sControlID = \"" + sControlID + "\")", "ILBO0004", Err.Message);
+            throw new Exception(Err.Message, Err);
         }
     }
 
@@ -653,10 +653,10 @@ namespace cdcnadddcn_
         {
             return null;
         }
-        catch (Exception hXerr)
+        catch (Exception Err)
         {
-            this.FillMessageObject("cdcnadddcn0note : GetControl(sControlID = \"" + sControlID + "\")", "ILBO0004", hXerr.Message);
-            throw new Exception(hXerr.Message, hXerr);
+            this.FillMessageObject("cdcnadddcn0note : GetControl(sControlID = \"" + sControlID + "\")", "ILBO0004", Err.Message);
+            throw new Exception(Err.Message, Err);
         }
     }
 
@@ -666,10 +666,10 @@ namespace cdcnadddcn_
         {
             return null;
         }
-        catch (Exception hXerr)
+        catch (Exception Err)
         {
-            this.FillMessageObject("cdcnadddcn0note : GetControl(sControlID = \"" + sControlID + "\")", "ILBO0004", hXerr.Message);
-            throw new Exception(hXerr.Message, hXerr);
+            this.FillMessageObject("cdcnadddcn0note : GetControl(sControlID = \"" + sControlID + "\")", "ILBO0004", Err.Message);
+            throw new Exception(Err.Message, Err);
         }
     }
 
@@ -679,10 +679,10 @@ namespace cdcnadddcn_
         {
             return null;
         }
-        catch (Exception hXerr)
+        catch (Exception Err)
         {
-            this.FillMessageObject("cdcnadddcn0note : GetControl(sControlID = \"" + sControlID + "\")", "ILBO0004", hXerr.Message);
-            throw new Exception(hXerr.Message, hXerr);
+            this.FillMessageObject("cdcnadddcn0note : GetControl(sControlID = \"" + sControlID + "\")", "ILBO0004", Err.Message);
+            throw new Exception(Err.Message, Err);
         }
     }
 
@@ -692,10 +692,10 @@ namespace cdcnadddcn_
         {
             return null;
         }
-        catch (Exception hXerr)
+        catch (Exception Err)
         {
-            this.FillMessageObject("cdcnadddcn0note : GetControl(sControlID = \"" + sControlID + "\")", "ILBO0004", hXerr.Message);
-            throw new Exception(hXerr.Message, hXerr);
+            this.FillMessageObject("cdcnadddcn0note : GetControl(sControlID = \"" + sControlID + "\")", "ILBO0004", Err.Message);
+            throw new Exception(Err.Message, Err);
         }
     }   
 
@@ -705,11 +705,11 @@ namespace cdcnadddcn_
         {
             return "";
         }
-        catch (Exception hXerr)
+        catch (Exception Err)
         {
 
-            this.FillMessageObject("cdcnadddcn0note : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ")", "ILBO0005", hXerr.Message);
-            throw new Exception(hXerr.Message, hXerr);
+            this.FillMessageObject("cdcnadddcn0note : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ")", "ILBO0005", Err.Message);
+            throw new Exception(Err.Message, Err);
         }
     }
 
@@ -719,11 +719,11 @@ namespace cdcnadddcn_
         {
             return "";
         }
-        catch (Exception hXerr)
+        catch (Exception Err)
         {
 
-            this.FillMessageObject("cdcnadddcn0note : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ")", "ILBO0005", hXerr.Message);
-            throw new Exception(hXerr.Message, hXerr);
+            this.FillMessageObject("cdcnadddcn0note : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ")", "ILBO0005", Err.Message);
+            throw new Exception(Err.Message, Err);
         }
     }
 
@@ -733,11 +733,11 @@ namespace cdcnadddcn_
         {
             return "";
         }
-        catch (Exception hXerr)
+        catch (Exception Err)
         {
 
-            this.FillMessageObject("cdcnadddcn0note : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ")", "ILBO0005", hXerr.Message);
-            throw new Exception(hXerr.Message, hXerr);
+            this.FillMessageObject("cdcnadddcn0note : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ")", "ILBO0005", Err.Message);
+            throw new Exception(Err.Message, Err);
         }
     }
 
@@ -747,11 +747,11 @@ namespace cdcnadddcn_
         {
             return "";
         }
-        catch (Exception hXerr)
+        catch (Exception Err)
         {
 
-            this.FillMessageObject("cdcnadddcn0note : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ")", "ILBO0005", hXerr.Message);
-            throw new Exception(hXerr.Message, hXerr);
+            this.FillMessageObject("cdcnadddcn0note : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ")", "ILBO0005", Err.Message);
+            throw new Exception(Err.Message, Err);
         }
     }
 
@@ -761,11 +761,11 @@ namespace cdcnadddcn_
         {
             return "";
         }
-        catch (Exception hXerr)
+        catch (Exception Err)
         {
 
-            this.FillMessageObject("cdcnadddcn0note : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ")", "ILBO0005", hXerr.Message);
-            throw new Exception(hXerr.Message, hXerr);
+            this.FillMessageObject("cdcnadddcn0note : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ")", "ILBO0005", Err.Message);
+            throw new Exception(Err.Message, Err);
         }
     }
 
@@ -775,11 +775,11 @@ namespace cdcnadddcn_
         {
             return "";
         }
-        catch (Exception hXerr)
+        catch (Exception Err)
         {
 
-            this.FillMessageObject("cdcnadddcn0note : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ")", "ILBO0005", hXerr.Message);
-            throw new Exception(hXerr.Message, hXerr);
+            this.FillMessageObject("cdcnadddcn0note : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ")", "ILBO0005", Err.Message);
+            throw new Exception(Err.Message, Err);
         }
     }
 
@@ -789,11 +789,11 @@ namespace cdcnadddcn_
         {
             return 1;
         }
-        catch (Exception hXerr)
+        catch (Exception Err)
         {
 
-            this.FillMessageObject("cdcnadddcn0note : GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\")", "ILBO0006", hXerr.Message);
-            throw new Exception(hXerr.Message, hXerr);
+            this.FillMessageObject("cdcnadddcn0note : GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\")", "ILBO0006", Err.Message);
+            throw new Exception(Err.Message, Err);
         }
     }
 
@@ -803,11 +803,11 @@ namespace cdcnadddcn_
         {
             return 1;
         }
-        catch (Exception hXerr)
+        catch (Exception Err)
         {
 
-            this.FillMessageObject("cdcnadddcn0note : GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\")", "ILBO0006", hXerr.Message);
-            throw new Exception(hXerr.Message, hXerr);
+            this.FillMessageObject("cdcnadddcn0note : GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\")", "ILBO0006", Err.Message);
+            throw new Exception(Err.Message, Err);
         }
     }
 
@@ -817,11 +817,11 @@ namespace cdcnadddcn_
         {
             return 1;
         }
-        catch (Exception hXerr)
+        catch (Exception Err)
         {
 
-            this.FillMessageObject("cdcnadddcn0note : GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\")", "ILBO0006", hXerr.Message);
-            throw new Exception(hXerr.Message, hXerr);
+            this.FillMessageObject("cdcnadddcn0note : GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\")", "ILBO0006", Err.Message);
+            throw new Exception(Err.Message, Err);
         }
     }
 
@@ -831,11 +831,11 @@ namespace cdcnadddcn_
         {
             return 1;
         }
-        catch (Exception hXerr)
+        catch (Exception Err)
         {
 
-            this.FillMessageObject("cdcnadddcn0note : GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\")", "ILBO0006", hXerr.Message);
-            throw new Exception(hXerr.Message, hXerr);
+            this.FillMessageObject("cdcnadddcn0note : GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\")", "ILBO0006", Err.Message);
+            throw new Exception(Err.Message, Err);
         }
     }
 
@@ -845,11 +845,11 @@ namespace cdcnadddcn_
         {
             return 1;
         }
-        catch (Exception hXerr)
+        catch (Exception Err)
         {
 
-            this.FillMessageObject("cdcnadddcn0note : GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\")", "ILBO0006", hXerr.Message);
-            throw new Exception(hXerr.Message, hXerr);
+            this.FillMessageObject("cdcnadddcn0note : GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\")", "ILBO0006", Err.Message);
+            throw new Exception(Err.Message, Err);
         }
     }
 
@@ -859,11 +859,11 @@ namespace cdcnadddcn_
         {
             return 1;
         }
-        catch (Exception hXerr)
+        catch (Exception Err)
         {
 
-            this.FillMessageObject("cdcnadddcn0note : GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\")", "ILBO0006", hXerr.Message);
-            throw new Exception(hXerr.Message, hXerr);
+            this.FillMessageObject("cdcnadddcn0note : GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\")", "ILBO0006", Err.Message);
+            throw new Exception(Err.Message, Err);
         }
     }
 
@@ -873,11 +873,11 @@ namespace cdcnadddcn_
         {
 
         }
-        catch (Exception hXerr)
+        catch (Exception Err)
         {
 
-            this.FillMessageObject("cdcnadddcn0note : SetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ", sValue = \"" + sValue + "\")", "ILBO0007", hXerr.Message);
-            throw new Exception(hXerr.Message, hXerr);
+            this.FillMessageObject("cdcnadddcn0note : SetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ", sValue = \"" + sValue + "\")", "ILBO0007", Err.Message);
+            throw new Exception(Err.Message, Err);
         }
     }
 
@@ -887,11 +887,11 @@ namespace cdcnadddcn_
         {
 
         }
-        catch (Exception hXerr)
+        catch (Exception Err)
         {
 
-            this.FillMessageObject("cdcnadddcn0note : SetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ", sValue = \"" + sValue + "\")", "ILBO0007", hXerr.Message);
-            throw new Exception(hXerr.Message, hXerr);
+            this.FillMessageObject("cdcnadddcn0note : SetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ", sValue = \"" + sValue + "\")", "ILBO0007", Err.Message);
+            throw new Exception(Err.Message, Err);
         }
     }
 
@@ -901,11 +901,11 @@ namespace cdcnadddcn_
         {
 
         }
-        catch (Exception hXerr)
+        catch (Exception Err)
         {
 
-            this.FillMessageObject("cdcnadddcn0note : SetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ", sValue = \"" + sValue + "\")", "ILBO0007", hXerr.Message);
-            throw new Exception(hXerr.Message, hXerr);
+            this.FillMessageObject("cdcnadddcn0note : SetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ", sValue = \"" + sValue + "\")", "ILBO0007", Err.Message);
+            throw new Exception(Err.Message, Err);
         }
     }
 
@@ -915,11 +915,11 @@ namespace cdcnadddcn_
         {
 
         }
-        catch (Exception hXerr)
+        catch (Exception Err)
         {
 
-            this.FillMessageObject("cdcnadddcn0note : SetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ", sValue = \"" + sValue + "\")", "ILBO0007", hXerr.Message);
-            throw new Exception(hXerr.Message, hXerr);
+            this.FillMessageObject("cdcnadddcn0note : SetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ", sValue = \"" + sValue + "\")", "ILBO0007", Err.Message);
+            throw new Exception(Err.Message, Err);
         }
     }
 
@@ -929,11 +929,11 @@ namespace cdcnadddcn_
         {
 
         }
-        catch (Exception hXerr)
+        catch (Exception Err)
         {
 
-            this.FillMessageObject("cdcnadddcn0note : SetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ", sValue = \"" + sValue + "\")", "ILBO0007", hXerr.Message);
-            throw new Exception(hXerr.Message, hXerr);
+            this.FillMessageObject("cdcnadddcn0note : SetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ", sValue = \"" + sValue + "\")", "ILBO0007", Err.Message);
+            throw new Exception(Err.Message, Err);
         }
     }
 
@@ -943,11 +943,11 @@ namespace cdcnadddcn_
         {
 
         }
-        catch (Exception hXerr)
+        catch (Exception Err)
         {
 
-            this.FillMessageObject("cdcnadddcn0note : SetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ", sValue = \"" + sValue + "\")", "ILBO0007", hXerr.Message);
-            throw new Exception(hXerr.Message, hXerr);
+            this.FillMessageObject("cdcnadddcn0note : SetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ", sValue = \"" + sValue + "\")", "ILBO0007", Err.Message);
+            throw new Exception(Err.Message, Err);
         }
     }
 
@@ -958,10 +958,10 @@ namespace cdcnadddcn_
             return null;
 
         }
-        catch (Exception hXerr)
+        catch (Exception Err)
         {
-            this.FillMessageObject("cdcnadddcn0note : GetVariable(sVariable = \"" + sVariable + "\")", "ILBO0008", hXerr.Message);
-            throw new Exception(hXerr.Message, hXerr);
+            this.FillMessageObject("cdcnadddcn0note : GetVariable(sVariable = \"" + sVariable + "\")", "ILBO0008", Err.Message);
+            throw new Exception(Err.Message, Err);
         }
     }
 
@@ -972,10 +972,10 @@ namespace cdcnadddcn_
             return null;
 
         }
-        catch (Exception hXerr)
+        catch (Exception Err)
         {
-            this.FillMessageObject("cdcnadddcn0note : GetVariable(sVariable = \"" + sVariable + "\")", "ILBO0008", hXerr.Message);
-            throw new Exception(hXerr.Message, hXerr);
+            this.FillMessageObject("cdcnadddcn0note : GetVariable(sVariable = \"" + sVariable + "\")", "ILBO0008", Err.Message);
+            throw new Exception(Err.Message, Err);
         }
     }
 
@@ -1098,10 +1098,10 @@ namespace cdcnadddcn_
         {
             return true;
         }
-        catch (Exception hXerr)
+        catch (Exception Err)
         {
 
-            this.FillMessageObject("cdcnadddcn0note : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", hXerr.Message);
+            this.FillMessageObject("cdcnadddcn0note : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", Err.Message);
             return false;
         }
     }
@@ -1113,10 +1113,10 @@ namespace cdcnadddcn_
         {
             return true;
         }
-        catch (Exception hXerr)
+        catch (Exception Err)
         {
 
-            this.FillMessageObject("cdcnadddcn0note : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", hXerr.Message);
+            this.FillMessageObject("cdcnadddcn0note : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", Err.Message);
             return false;
         }
     }
@@ -1156,11 +1156,11 @@ namespace cdcnadddcn_
            
 
         }
-        catch (Exception hXerr)
+        catch (Exception Err)
         {
 
-            this.FillMessageObject("cdcnadddcn0note : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", hXerr.Message);
-            throw new Exception(hXerr.Message, hXerr);
+            this.FillMessageObject("cdcnadddcn0note : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", Err.Message);
+            throw new Exception(Err.Message, Err);
         }
     }
 
@@ -1171,11 +1171,11 @@ namespace cdcnadddcn_
            
 
         }
-        catch (Exception hXerr)
+        catch (Exception Err)
         {
 
-            this.FillMessageObject("cdcnadddcn0note : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", hXerr.Message);
-            throw new Exception(hXerr.Message, hXerr);
+            this.FillMessageObject("cdcnadddcn0note : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", Err.Message);
+            throw new Exception(Err.Message, Err);
         }
     }
 
@@ -1186,11 +1186,11 @@ namespace cdcnadddcn_
            
 
         }
-        catch (Exception hXerr)
+        catch (Exception Err)
         {
 
-            this.FillMessageObject("cdcnadddcn0note : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", hXerr.Message);
-            throw new Exception(hXerr.Message, hXerr);
+            this.FillMessageObject("cdcnadddcn0note : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", Err.Message);
+            throw new Exception(Err.Message, Err);
         }
     }
 
@@ -1201,11 +1201,11 @@ namespace cdcnadddcn_
            
 
         }
-        catch (Exception hXerr)
+        catch (Exception Err)
         {
 
-            this.FillMessageObject("cdcnadddcn0note : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", hXerr.Message);
-            throw new Exception(hXerr.Message, hXerr);
+            this.FillMessageObject("cdcnadddcn0note : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", Err.Message);
+            throw new Exception(Err.Message, Err);
         }
     }
 
@@ -1216,11 +1216,11 @@ namespace cdcnadddcn_
            
 
         }
-        catch (Exception hXerr)
+        catch (Exception Err)
         {
 
-            this.FillMessageObject("cdcnadddcn0note : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", hXerr.Message);
-            throw new Exception(hXerr.Message, hXerr);
+            this.FillMessageObject("cdcnadddcn0note : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", Err.Message);
+            throw new Exception(Err.Message, Err);
         }
     }
 
@@ -1231,11 +1231,11 @@ namespace cdcnadddcn_
            
 
         }
-        catch (Exception hXerr)
+        catch (Exception Err)
         {
 
-            this.FillMessageObject("cdcnadddcn0note : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", hXerr.Message);
-            throw new Exception(hXerr.Message, hXerr);
+            this.FillMessageObject("cdcnadddcn0note : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", Err.Message);
+            throw new Exception(Err.Message, Err);
         }
     }
 
@@ -1246,11 +1246,11 @@ namespace cdcnadddcn_
            
 
         }
-        catch (Exception hXerr)
+        catch (Exception Err)
         {
 
-            this.FillMessageObject("cdcnadddcn0note : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", hXerr.Message);
-            throw new Exception(hXerr.Message, hXerr);
+            this.FillMessageObject("cdcnadddcn0note : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", Err.Message);
+            throw new Exception(Err.Message, Err);
         }
     }
 
@@ -1261,11 +1261,11 @@ namespace cdcnadddcn_
            
 
         }
-        catch (Exception hXerr)
+        catch (Exception Err)
         {
 
-            this.FillMessageObject("cdcnadddcn0note : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", hXerr.Message);
-            throw new Exception(hXerr.Message, hXerr);
+            this.FillMessageObject("cdcnadddcn0note : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", Err.Message);
+            throw new Exception(Err.Message, Err);
         }
     }
 
@@ -1275,10 +1275,10 @@ namespace cdcnadddcn_
         {
             return true;
         }
-        catch (Exception hXerr)
+        catch (Exception Err)
         {
-            this.FillMessageObject("cdcnadddcn0note : PreProcess1()", "ILBO0011", hXerr.Message);
-            throw new Exception(hXerr.Message, hXerr);
+            this.FillMessageObject("cdcnadddcn0note : PreProcess1()", "ILBO0011", Err.Message);
+            throw new Exception(Err.Message, Err);
         }
     }
 
@@ -1288,10 +1288,10 @@ namespace cdcnadddcn_
         {
             return true;
         }
-        catch (Exception hXerr)
+        catch (Exception Err)
         {
-            this.FillMessageObject("cdcnadddcn0note : PreProcess1()", "ILBO0011", hXerr.Message);
-            throw new Exception(hXerr.Message, hXerr);
+            this.FillMessageObject("cdcnadddcn0note : PreProcess1()", "ILBO0011", Err.Message);
+            throw new Exception(Err.Message, Err);
         }
     }
 
@@ -1301,10 +1301,10 @@ namespace cdcnadddcn_
         {
             return true;
         }
-        catch (Exception hXerr)
+        catch (Exception Err)
         {
-            this.FillMessageObject("cdcnadddcn0note : PreProcess1()", "ILBO0011", hXerr.Message);
-            throw new Exception(hXerr.Message, hXerr);
+            this.FillMessageObject("cdcnadddcn0note : PreProcess1()", "ILBO0011", Err.Message);
+            throw new Exception(Err.Message, Err);
         }
     }
 
@@ -1314,10 +1314,10 @@ namespace cdcnadddcn_
         {
             return true;
         }
-        catch (Exception hXerr)
+        catch (Exception Err)
         {
-            this.FillMessageObject("cdcnadddcn0note : PreProcess1()", "ILBO0011", hXerr.Message);
-            throw new Exception(hXerr.Message, hXerr);
+            this.FillMessageObject("cdcnadddcn0note : PreProcess1()", "ILBO0011", Err.Message);
+            throw new Exception(Err.Message, Err);
         }
     }
 
@@ -1327,10 +1327,10 @@ namespace cdcnadddcn_
         {
             return true;
         }
-        catch (Exception hXerr)
+        catch (Exception Err)
         {
-            this.FillMessageObject("cdcnadddcn0note : PreProcess1()", "ILBO0011", hXerr.Message);
-            throw new Exception(hXerr.Message, hXerr);
+            this.FillMessageObject("cdcnadddcn0note : PreProcess1()", "ILBO0011", Err.Message);
+            throw new Exception(Err.Message, Err);
         }
     }
 
@@ -1340,10 +1340,10 @@ namespace cdcnadddcn_
         {
             return true;
         }
-        catch (Exception hXerr)
+        catch (Exception Err)
         {
-            this.FillMessageObject("cdcnadddcn0note : PreProcess1()", "ILBO0011", hXerr.Message);
-            throw new Exception(hXerr.Message, hXerr);
+            this.FillMessageObject("cdcnadddcn0note : PreProcess1()", "ILBO0011", Err.Message);
+            throw new Exception(Err.Message, Err);
         }
     }
 
@@ -1353,10 +1353,10 @@ namespace cdcnadddcn_
         {
             return true;
         }
-        catch (Exception hXerr)
+        catch (Exception Err)
         {
-            this.FillMessageObject("cdcnadddcn0note : PreProcess2()", "ILBO0012", hXerr.Message);
-            throw new Exception(hXerr.Message, hXerr);
+            this.FillMessageObject("cdcnadddcn0note : PreProcess2()", "ILBO0012", Err.Message);
+            throw new Exception(Err.Message, Err);
         }
     }
 
@@ -1366,10 +1366,10 @@ namespace cdcnadddcn_
         {
             return true;
         }
-        catch (Exception hXerr)
+        catch (Exception Err)
         {
-            this.FillMessageObject("cdcnadddcn0note : PreProcess2()", "ILBO0012", hXerr.Message);
-            throw new Exception(hXerr.Message, hXerr);
+            this.FillMessageObject("cdcnadddcn0note : PreProcess2()", "ILBO0012", Err.Message);
+            throw new Exception(Err.Message, Err);
         }
     }
 
@@ -1379,10 +1379,10 @@ namespace cdcnadddcn_
         {
             return true;
         }
-        catch (Exception hXerr)
+        catch (Exception Err)
         {
-            this.FillMessageObject("cdcnadddcn0note : PreProcess1()", "ILBO0011", hXerr.Message);
-            throw new Exception(hXerr.Message, hXerr);
+            this.FillMessageObject("cdcnadddcn0note : PreProcess1()", "ILBO0011", Err.Message);
+            throw new Exception(Err.Message, Err);
         }
     }
 
@@ -1392,10 +1392,10 @@ namespace cdcnadddcn_
         {
             return true;
         }
-        catch (Exception hXerr)
+        catch (Exception Err)
         {
-            this.FillMessageObject("cdcnadddcn0note : PreProcess1()", "ILBO0011", hXerr.Message);
-            throw new Exception(hXerr.Message, hXerr);
+            this.FillMessageObject("cdcnadddcn0note : PreProcess1()", "ILBO0011", Err.Message);
+            throw new Exception(Err.Message, Err);
         }
     }
 
@@ -1405,10 +1405,10 @@ namespace cdcnadddcn_
         {
             return true;
         }
-        catch (Exception hXerr)
+        catch (Exception Err)
         {
-            this.FillMessageObject("cdcnadddcn0note : PreProcess2()", "ILBO0012", hXerr.Message);
-            throw new Exception(hXerr.Message, hXerr);
+            this.FillMessageObject("cdcnadddcn0note : PreProcess2()", "ILBO0012", Err.Message);
+            throw new Exception(Err.Message, Err);
         }
     }
 
@@ -1418,10 +1418,10 @@ namespace cdcnadddcn_
         {
             return true;
         }
-        catch (Exception hXerr)
+        catch (Exception Err)
         {
-            this.FillMessageObject("cdcnadddcn0note : PreProcess2()", "ILBO0012", hXerr.Message);
-            throw new Exception(hXerr.Message, hXerr);
+            this.FillMessageObject("cdcnadddcn0note : PreProcess2()", "ILBO0012", Err.Message);
+            throw new Exception(Err.Message, Err);
         }
     }
 
@@ -1431,10 +1431,10 @@ namespace cdcnadddcn_
         {
             return true;
         }
-        catch (Exception hXerr)
+        catch (Exception Err)
         {
-            this.FillMessageObject("cdcnadddcn0note : PreProcess2()", "ILBO0012", hXerr.Message);
-            throw new Exception(hXerr.Message, hXerr);
+            this.FillMessageObject("cdcnadddcn0note : PreProcess2()", "ILBO0012", Err.Message);
+            throw new Exception(Err.Message, Err);
         }
     }
 
@@ -1444,10 +1444,10 @@ namespace cdcnadddcn_
         {
             return true;
         }
-        catch (Exception hXerr)
+        catch (Exception Err)
         {
-            this.FillMessageObject("cdcnadddcn0note : PreProcess2()", "ILBO0012", hXerr.Message);
-            throw new Exception(hXerr.Message, hXerr);
+            this.FillMessageObject("cdcnadddcn0note : PreProcess2()", "ILBO0012", Err.Message);
+            throw new Exception(Err.Message, Err);
         }
     }
 
@@ -1457,10 +1457,10 @@ namespace cdcnadddcn_
         {
             return true;
         }
-        catch (Exception hXerr)
+        catch (Exception Err)
         {
-            this.FillMessageObject("cdcnadddcn0note : PreProcess3()", "ILBO0013", hXerr.Message);
-            throw new Exception(hXerr.Message, hXerr);
+            this.FillMessageObject("cdcnadddcn0note : PreProcess3()", "ILBO0013", Err.Message);
+            throw new Exception(Err.Message, Err);
         }
     }
 
@@ -1470,10 +1470,10 @@ namespace cdcnadddcn_
         {
             return true;
         }
-        catch (Exception hXerr)
+        catch (Exception Err)
         {
-            this.FillMessageObject("cdcnadddcn0note : PreProcess3()", "ILBO0013", hXerr.Message);
-            throw new Exception(hXerr.Message, hXerr);
+            this.FillMessageObject("cdcnadddcn0note : PreProcess3()", "ILBO0013", Err.Message);
+            throw new Exception(Err.Message, Err);
         }
     }
 
@@ -1484,10 +1484,10 @@ namespace cdcnadddcn_
 
             return true;
         }
-        catch (Exception hXerr)
+        catch (Exception Err)
         {
-            this.FillMessageObject("cdcnadddcn0note : PreProcess1()", "ILBO0011", hXerr.Message);
-            throw new Exception(hXerr.Message, hXerr);
+            this.FillMessageObject("cdcnadddcn0note : PreProcess1()", "ILBO0011", Err.Message);
+            throw new Exception(Err.Message, Err);
         }
     }
 
@@ -1498,10 +1498,10 @@ namespace cdcnadddcn_
 
             return true;
         }
-        catch (Exception hXerr)
+        catch (Exception Err)
         {
-            this.FillMessageObject("cdcnadddcn0note : PreProcess1()", "ILBO0011", hXerr.Message);
-            throw new Exception(hXerr.Message, hXerr);
+            this.FillMessageObject("cdcnadddcn0note : PreProcess1()", "ILBO0011", Err.Message);
+            throw new Exception(Err.Message, Err);
         }
     }
 
@@ -1512,10 +1512,10 @@ namespace cdcnadddcn_
 
             return true;
         }
-        catch (Exception hXerr)
+        catch (Exception Err)
         {
-            this.FillMessageObject("cdcnadddcn0note : PreProcess3()", "ILBO0013", hXerr.Message);
-            throw new Exception(hXerr.Message, hXerr);
+            this.FillMessageObject("cdcnadddcn0note : PreProcess3()", "ILBO0013", Err.Message);
+            throw new Exception(Err.Message, Err);
         }
     }
 
@@ -1526,10 +1526,10 @@ namespace cdcnadddcn_
 
             return true;
         }
-        catch (Exception hXerr)
+        catch (Exception Err)
         {
-            this.FillMessageObject("cdcnadddcn0note : PreProcess3()", "ILBO0013", hXerr.Message);
-            throw new Exception(hXerr.Message, hXerr);
+            this.FillMessageObject("cdcnadddcn0note : PreProcess3()", "ILBO0013", Err.Message);
+            throw new Exception(Err.Message, Err);
         }
     }
 
@@ -1540,10 +1540,10 @@ namespace cdcnadddcn_
 
             return true;
         }
-        catch (Exception hXerr)
+        catch (Exception Err)
         {
-            this.FillMessageObject("cdcnadddcn0note : PreProcess3()", "ILBO0013", hXerr.Message);
-            throw new Exception(hXerr.Message, hXerr);
+            this.FillMessageObject("cdcnadddcn0note : PreProcess3()", "ILBO0013", Err.Message);
+            throw new Exception(Err.Message, Err);
         }
     }
 
@@ -1554,10 +1554,10 @@ namespace cdcnadddcn_
 
             return true;
         }
-        catch (Exception hXerr)
+        catch (Exception Err)
         {
-            this.FillMessageObject("cdcnadddcn0note : PreProcess3()", "ILBO0013", hXerr.Message);
-            throw new Exception(hXerr.Message, hXerr);
+            this.FillMessageObject("cdcnadddcn0note : PreProcess3()", "ILBO0013", Err.Message);
+            throw new Exception(Err.Message, Err);
         }
     }
 
@@ -1567,11 +1567,11 @@ namespace cdcnadddcn_
         {
             return null;
         }
-        catch (Exception hXerr)
+        catch (Exception Err)
         {
 
-            this.FillMessageObject("cdcnadddcn0note : GetContextValue(sContextName = \"" + sContextName + "\")", "ILBO0014", hXerr.Message);
-            throw new Exception(hXerr.Message, hXerr);
+            this.FillMessageObject("cdcnadddcn0note : GetContextValue(sContextName = \"" + sContextName + "\")", "ILBO0014", Err.Message);
+            throw new Exception(Err.Message, Err);
         }
     }
 
@@ -1581,11 +1581,11 @@ namespace cdcnadddcn_
         {
             return null;
         }
-        catch (Exception hXerr)
+        catch (Exception Err)
         {
 
-            this.FillMessageObject("cdcnadddcn0note : GetContextValue(sContextName = \"" + sContextName + "\")", "ILBO0014", hXerr.Message);
-            throw new Exception(hXerr.Message, hXerr);
+            this.FillMessageObject("cdcnadddcn0note : GetContextValue(sContextName = \"" + sContextName + "\")", "ILBO0014", Err.Message);
+            throw new Exception(Err.Message, Err);
         }
     }
 
@@ -1595,11 +1595,11 @@ namespace cdcnadddcn_
         {
             return null;
         }
-        catch (Exception hXerr)
+        catch (Exception Err)
         {
 
-            this.FillMessageObject("cdcnadddcn0note : GetContextValue(sContextName = \"" + sContextName + "\")", "ILBO0014", hXerr.Message);
-            throw new Exception(hXerr.Message, hXerr);
+            this.FillMessageObject("cdcnadddcn0note : GetContextValue(sContextName = \"" + sContextName + "\")", "ILBO0014", Err.Message);
+            throw new Exception(Err.Message, Err);
         }
     }
 
@@ -1609,11 +1609,11 @@ namespace cdcnadddcn_
         {
             return null;
         }
-        catch (Exception hXerr)
+        catch (Exception Err)
         {
 
-            this.FillMessageObject("cdcnadddcn0note : GetContextValue(sContextName = \"" + sContextName + "\")", "ILBO0014", hXerr.Message);
-            throw new Exception(hXerr.Message, hXerr);
+            this.FillMessageObject("cdcnadddcn0note : GetContextValue(sContextName = \"" + sContextName + "\")", "ILBO0014", Err.Message);
+            throw new Exception(Err.Message, Err);
         }
     }
 
@@ -1623,11 +1623,11 @@ namespace cdcnadddcn_
         {
             return null;
         }
-        catch (Exception hXerr)
+        catch (Exception Err)
         {
 
-            this.FillMessageObject("cdcnadddcn0note : GetContextValue(sContextName = \"" + sContextName + "\")", "ILBO0014", hXerr.Message);
-            throw new Exception(hXerr.Message, hXerr);
+            this.FillMessageObject("cdcnadddcn0note : GetContextValue(sContextName = \"" + sContextName + "\")", "ILBO0014", Err.Message);
+            throw new Exception(Err.Message, Err);
         }
     }
 
@@ -1637,11 +1637,11 @@ namespace cdcnadddcn_
         {
             return null;
         }
-        catch (Exception hXerr)
+        catch (Exception Err)
         {
 
-            this.FillMessageObject("cdcnadddcn0note : GetContextValue(sContextName = \"" + sContextName + "\")", "ILBO0014", hXerr.Message);
-            throw new Exception(hXerr.Message, hXerr);
+            this.FillMessageObject("cdcnadddcn0note : GetContextValue(sContextName = \"" + sContextName + "\")", "ILBO0014", Err.Message);
+            throw new Exception(Err.Message, Err);
         }
     }
 
@@ -1651,11 +1651,11 @@ namespace cdcnadddcn_
         {
 
         }
-        catch (Exception hXerr)
+        catch (Exception Err)
         {
 
-            this.FillMessageObject("cdcnadddcn0note : SetContextValue(sContextName = \"" + sContextName + "\", sContextValue = " + sContextValue + ")", "ILBO0015", hXerr.Message);
-            throw new Exception(hXerr.Message, hXerr);
+            this.FillMessageObject("cdcnadddcn0note : SetContextValue(sContextName = \"" + sContextName + "\", sContextValue = " + sContextValue + ")", "ILBO0015", Err.Message);
+            throw new Exception(Err.Message, Err);
         }
     }
 
@@ -1665,11 +1665,11 @@ namespace cdcnadddcn_
         {
 
         }
-        catch (Exception hXerr)
+        catch (Exception Err)
         {
 
-            this.FillMessageObject("cdcnadddcn0note : SetContextValue(sContextName = \"" + sContextName + "\", sContextValue = " + sContextValue + ")", "ILBO0015", hXerr.Message);
-            throw new Exception(hXerr.Message, hXerr);
+            this.FillMessageObject("cdcnadddcn0note : SetContextValue(sContextName = \"" + sContextName + "\", sContextValue = " + sContextValue + ")", "ILBO0015", Err.Message);
+            throw new Exception(Err.Message, Err);
         }
     }
 
@@ -1679,11 +1679,11 @@ namespace cdcnadddcn_
         {
 
         }
-        catch (Exception hXerr)
+        catch (Exception Err)
         {
 
-            this.FillMessageObject("cdcnadddcn0note : SetContextValue(sContextName = \"" + sContextName + "\", sContextValue = " + sContextValue + ")", "ILBO0015", hXerr.Message);
-            throw new Exception(hXerr.Message, hXerr);
+            this.FillMessageObject("cdcnadddcn0note : SetContextValue(sContextName = \"" + sContextName + "\", sContextValue = " + sContextValue + ")", "ILBO0015", Err.Message);
+            throw new Exception(Err.Message, Err);
         }
     }
 
@@ -1693,11 +1693,11 @@ namespace cdcnadddcn_
         {
 
         }
-        catch (Exception hXerr)
+        catch (Exception Err)
         {
 
-            this.FillMessageObject("cdcnadddcn0note : SetContextValue(sContextName = \"" + sContextName + "\", sContextValue = " + sContextValue + ")", "ILBO0015", hXerr.Message);
-            throw new Exception(hXerr.Message, hXerr);
+            this.FillMessageObject("cdcnadddcn0note : SetContextValue(sContextName = \"" + sContextName + "\", sContextValue = " + sContextValue + ")", "ILBO0015", Err.Message);
+            throw new Exception(Err.Message, Err);
         }
     }
 
@@ -1707,11 +1707,11 @@ namespace cdcnadddcn_
         {
 
         }
-        catch (Exception hXerr)
+        catch (Exception Err)
         {
 
-            this.FillMessageObject("cdcnadddcn0note : SetContextValue(sContextName = \"" + sContextName + "\", sContextValue = " + sContextValue + ")", "ILBO0015", hXerr.Message);
-            throw new Exception(hXerr.Message, hXerr);
+            this.FillMessageObject("cdcnadddcn0note : SetContextValue(sContextName = \"" + sContextName + "\", sContextValue = " + sContextValue + ")", "ILBO0015", Err.Message);
+            throw new Exception(Err.Message, Err);
         }
     }
 
@@ -1721,11 +1721,11 @@ namespace cdcnadddcn_
         {
 
         }
-        catch (Exception hXerr)
+        catch (Exception Err)
         {
 
-            this.FillMessageObject("cdcnadddcn0note : SetContextValue(sContextName = \"" + sContextName + "\", sContextValue = " + sContextValue + ")", "ILBO0015", hXerr.Message);
-            throw new Exception(hXerr.Message, hXerr);
+            this.FillMessageObject("cdcnadddcn0note : SetContextValue(sContextName = \"" + sContextName + "\", sContextValue = " + sContextValue + ")", "ILBO0015", Err.Message);
+            throw new Exception(Err.Message, Err);
         }
     }
 
@@ -1735,11 +1735,11 @@ namespace cdcnadddcn_
         {
            
         }
-        catch (Exception hXerr)
+        catch (Exception Err)
         {
 
-            this.FillMessageObject("cdcnadddcn0note : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", hXerr.Message);
-            throw new Exception(hXerr.Message, hXerr);
+            this.FillMessageObject("cdcnadddcn0note : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", Err.Message);
+            throw new Exception(Err.Message, Err);
         }
     }
 
@@ -1749,11 +1749,11 @@ namespace cdcnadddcn_
         {
            
         }
-        catch (Exception hXerr)
+        catch (Exception Err)
         {
 
-            this.FillMessageObject("cdcnadddcn0note : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", hXerr.Message);
-            throw new Exception(hXerr.Message, hXerr);
+            this.FillMessageObject("cdcnadddcn0note : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", Err.Message);
+            throw new Exception(Err.Message, Err);
         }
     }
 
@@ -1762,11 +1762,11 @@ namespace cdcnadddcn_
         try
         {
         }
-        catch (Exception hXerr)
+        catch (Exception Err)
         {
 
-            this.FillMessageObject("cdcnadddcn0note : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", hXerr.Message);
-            throw new Exception(hXerr.Message, hXerr);
+            this.FillMessageObject("cdcnadddcn0note : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", Err.Message);
+            throw new Exception(Err.Message, Err);
         }
     }
 
@@ -1775,11 +1775,11 @@ namespace cdcnadddcn_
         try
         {
         }
-        catch (Exception hXerr)
+        catch (Exception Err)
         {
 
-            this.FillMessageObject("cdcnadddcn0note : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", hXerr.Message);
-            throw new Exception(hXerr.Message, hXerr);
+            this.FillMessageObject("cdcnadddcn0note : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", Err.Message);
+            throw new Exception(Err.Message, Err);
         }
     }
 
@@ -1788,11 +1788,11 @@ namespace cdcnadddcn_
         try
         {
         }
-        catch (Exception hXerr)
+        catch (Exception Err)
         {
 
-            this.FillMessageObject("cdcnadddcn0note : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", hXerr.Message);
-            throw new Exception(hXerr.Message, hXerr);
+            this.FillMessageObject("cdcnadddcn0note : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", Err.Message);
+            throw new Exception(Err.Message, Err);
         }
     }
 
@@ -1801,11 +1801,11 @@ namespace cdcnadddcn_
         try
         {
         }
-        catch (Exception hXerr)
+        catch (Exception Err)
         {
 
-            this.FillMessageObject("cdcnadddcn0note : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", hXerr.Message);
-            throw new Exception(hXerr.Message, hXerr);
+            this.FillMessageObject("cdcnadddcn0note : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", Err.Message);
+            throw new Exception(Err.Message, Err);
         }
     }
     
@@ -1814,11 +1814,11 @@ namespace cdcnadddcn_
         try
         {
         }
-        catch (Exception hXerr)
+        catch (Exception Err)
         {
 
-            this.FillMessageObject("cdcnadddcn0note : GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\" )", "ILBO0017", hXerr.Message);
-            throw new Exception(hXerr.Message, hXerr);
+            this.FillMessageObject("cdcnadddcn0note : GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\" )", "ILBO0017", Err.Message);
+            throw new Exception(Err.Message, Err);
         }
     }
 
@@ -1827,11 +1827,11 @@ namespace cdcnadddcn_
         try
         {
         }
-        catch (Exception hXerr)
+        catch (Exception Err)
         {
 
-            this.FillMessageObject("cdcnadddcn0note : GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\" )", "ILBO0017", hXerr.Message);
-            throw new Exception(hXerr.Message, hXerr);
+            this.FillMessageObject("cdcnadddcn0note : GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\" )", "ILBO0017", Err.Message);
+            throw new Exception(Err.Message, Err);
         }
     }
 
@@ -1840,11 +1840,11 @@ namespace cdcnadddcn_
         try
         {
         }
-        catch (Exception hXerr)
+        catch (Exception Err)
         {
 
-            this.FillMessageObject("cdcnadddcn0note : GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\" )", "ILBO0017", hXerr.Message);
-            throw new Exception(hXerr.Message, hXerr);
+            this.FillMessageObject("cdcnadddcn0note : GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\" )", "ILBO0017", Err.Message);
+            throw new Exception(Err.Message, Err);
         }
     }
 
@@ -1854,10 +1854,10 @@ namespace cdcnadddcn_
         {
             return "";
         }
-        catch (Exception hXerr)
+        catch (Exception Err)
         {
-            this.FillMessageObject("cdcnadddcn0note : GetDisplayURL(sTabName = \"" + sTabName + "\")", "ILBO0018", hXerr.Message);
-            throw new Exception(hXerr.Message, hXerr);
+            this.FillMessageObject("cdcnadddcn0note : GetDisplayURL(sTabName = \"" + sTabName + "\")", "ILBO0018", Err.Message);
+            throw new Exception(Err.Message, Err);
         }
     }
 
@@ -1867,10 +1867,10 @@ namespace cdcnadddcn_
         {
             return "";
         }
-        catch (Exception hXerr)
+        catch (Exception Err)
         {
-            this.FillMessageObject("cdcnadddcn0note : GetDisplayURL(sTabName = \"" + sTabName + "\")", "ILBO0018", hXerr.Message);
-            throw new Exception(hXerr.Message, hXerr);
+            this.FillMessageObject("cdcnadddcn0note : GetDisplayURL(sTabName = \"" + sTabName + "\")", "ILBO0018", Err.Message);
+            throw new Exception(Err.Message, Err);
         }
     }
 
@@ -1880,10 +1880,10 @@ namespace cdcnadddcn_
         {
             return "";
         }
-        catch (Exception hXerr)
+        catch (Exception Err)
         {
-            this.FillMessageObject("cdcnadddcn0note : GetDisplayURL(sTabName = \"" + sTabName + "\")", "ILBO0018", hXerr.Message);
-            throw new Exception(hXerr.Message, hXerr);
+            this.FillMessageObject("cdcnadddcn0note : GetDisplayURL(sTabName = \"" + sTabName + "\")", "ILBO0018", Err.Message);
+            throw new Exception(Err.Message, Err);
         }
     }
 
@@ -1893,10 +1893,10 @@ namespace cdcnadddcn_
         {
             return true;
         }
-        catch (Exception hXerr)
+        catch (Exception Err)
         {
-            this.FillMessageObject("cdcnadddcn0note : ExecuteService(sServiceName = \"" + sServiceName + "\")", "ILBO0019", hXerr.Message);
-            throw new Exception(hXerr.Message, hXerr);
+            this.FillMessageObject("cdcnadddcn0note : ExecuteService(sServiceName = \"" + sServiceName + "\")", "ILBO0019", Err.Message);
+            throw new Exception(Err.Message, Err);
         }
     }
 
@@ -1906,10 +1906,10 @@ namespace cdcnadddcn_
         {
             return true;
         }
-        catch (Exception hXerr)
+        catch (Exception Err)
         {
-            this.FillMessageObject("cdcnadddcn0note : ExecuteService(sServiceName = \"" + sServiceName + "\")", "ILBO0019", hXerr.Message);
-            throw new Exception(hXerr.Message, hXerr);
+            this.FillMessageObject("cdcnadddcn0note : ExecuteService(sServiceName = \"" + sServiceName + "\")", "ILBO0019", Err.Message);
+            throw new Exception(Err.Message, Err);
         }
     }
 
@@ -1919,10 +1919,10 @@ namespace cdcnadddcn_
         {
             return true;
         }
-        catch (Exception hXerr)
+        catch (Exception Err)
         {
-            this.FillMessageObject("cdcnadddcn0note : ExecuteService(sServiceName = \"" + sServiceName + "\")", "ILBO0019", hXerr.Message);
-            throw new Exception(hXerr.Message, hXerr);
+            this.FillMessageObject("cdcnadddcn0note : ExecuteService(sServiceName = \"" + sServiceName + "\")", "ILBO0019", Err.Message);
+            throw new Exception(Err.Message, Err);
         }
     }
 
