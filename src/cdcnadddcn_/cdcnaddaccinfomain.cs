@@ -17,8 +17,7 @@ namespace cdcnadddcn_
 			try
 			{
 				
-				IControl vControlValue = null;
-				return vControlValue;
+				return null;
 				
 			}
 			catch(Exception exc)
@@ -33,8 +32,7 @@ namespace cdcnadddcn_
 			try
 			{
 				
-				String sDataItemValue = "";
-				return sDataItemValue;
+				return "";
 
 			}
 			catch(Exception exc)
@@ -80,8 +78,7 @@ namespace cdcnadddcn_
 			try
 			{
 				
-				IGlobalVariable oVariablevalue = null;
-				return oVariablevalue;
+				return null;
 				
 			}
 			catch(Exception exc)
@@ -207,8 +204,7 @@ namespace cdcnadddcn_
 		{				
 			try
 			{				
-				string sURL = "";
-				return sURL;							
+				return "";
 			}
 			catch(Exception exc)
 			{
@@ -234,8 +230,7 @@ namespace cdcnadddcn_
 			try
 			{
 				
-				Object oContextValue;
-				return (oContextValue = true);
+				return true;
 				
 			}
 			catch(Exception exc)
@@ -599,8 +594,7 @@ namespace cdcnadddcn_
 		{
 			try
 			{
-				IControl vControlValue = null;
-				return vControlValue;
+				return null;
 			}
 			catch(Exception exc)
 			{
@@ -613,8 +607,7 @@ namespace cdcnadddcn_
 		{
 			try
 			{
-				IControl vControlValue = null;
-				return vControlValue;
+				return null;
 			}
 			catch(Exception exc)
 			{
@@ -627,8 +620,7 @@ namespace cdcnadddcn_
 		{
 			try
 			{
-				IControl vControlValue = null;
-				return vControlValue;
+				return null;
 			}
 			catch(Exception exc)
 			{
@@ -641,8 +633,7 @@ namespace cdcnadddcn_
 		{
 			try
 			{
-				IControl vControlValue = null;
-				return vControlValue;
+				return null;
 			}
 			catch(Exception exc)
 			{
@@ -655,8 +646,7 @@ namespace cdcnadddcn_
 		{
 			try
 			{
-				IControl vControlValue = null;
-				return vControlValue;
+				return null;
 			}
 			catch(Exception exc)
 			{
@@ -669,8 +659,7 @@ namespace cdcnadddcn_
 		{
 			try
 			{
-				IControl vControlValue = null;
-				return vControlValue;
+				return null;
 			}
 			catch(Exception exc)
 			{
@@ -683,8 +672,7 @@ namespace cdcnadddcn_
 		{
 			try
 			{
-				String sDataItemValue = "";
-				return sDataItemValue;
+				return "";
 			}
 			catch(Exception exc)
 			{
@@ -697,8 +685,7 @@ namespace cdcnadddcn_
 		{
 			try
 			{
-				String sDataItemValue = "";
-				return sDataItemValue;
+				return "";
 			}
 			catch(Exception exc)
 			{
@@ -711,8 +698,7 @@ namespace cdcnadddcn_
 		{
 			try
 			{
-				String sDataItemValue = "";
-				return sDataItemValue;
+				return "";
 			}
 			catch(Exception exc)
 			{
@@ -725,8 +711,7 @@ namespace cdcnadddcn_
 		{
 			try
 			{
-				String sDataItemValue = "";
-				return sDataItemValue;
+				return "";
 			}
 			catch(Exception exc)
 			{
@@ -739,8 +724,7 @@ namespace cdcnadddcn_
 		{
 			try
 			{
-				String sDataItemValue = "";
-				return sDataItemValue;
+				return "";
 			}
 			catch(Exception exc)
 			{
@@ -753,8 +737,7 @@ namespace cdcnadddcn_
 		{
 			try
 			{
-				String sDataItemValue = "";
-				return sDataItemValue;
+				return "";
 			}
 			catch(Exception exc)
 			{
@@ -924,8 +907,7 @@ namespace cdcnadddcn_
 			
 			try
 			{
-				IGlobalVariable oVariablevalue = null;
-				return oVariablevalue;
+				return null;
 				
 			}
 			catch(Exception exc)
@@ -940,8 +922,7 @@ namespace cdcnadddcn_
 			
 			try
 			{
-				IGlobalVariable oVariablevalue = null;
-				return oVariablevalue;
+				return null;
 				
 			}
 			catch(Exception exc)
@@ -1789,8 +1770,7 @@ namespace cdcnadddcn_
 		{				
 			try
 			{				
-				string sURL = "";
-				return sURL;							
+				return "";
 			}
 			catch(Exception exc)
 			{
@@ -1803,8 +1783,7 @@ namespace cdcnadddcn_
 		{				
 			try
 			{				
-				string sURL = "";
-				return sURL;							
+				return "";
 			}
 			catch(Exception exc)
 			{
@@ -1817,8 +1796,7 @@ namespace cdcnadddcn_
 		{				
 			try
 			{				
-				string sURL = "";
-				return sURL;							
+				return "";
 			}
 			catch(Exception exc)
 			{

@@ -36,8 +36,7 @@ namespace cdcnadddcn_
         {
             try
             {
-                IControl ctrlObj = null;
-                return ctrlObj;
+                return null;
             }
             catch (Exception exx)
             {
@@ -904,9 +903,7 @@ namespace cdcnadddcn_
             
             try
             {
-                IControl ctrlObj = null;
-
-                return ctrlObj;
+                return null;
             }
             catch (Exception exx)
             {
@@ -921,9 +918,7 @@ namespace cdcnadddcn_
              
             try
             {
-                IControl ctrlObj = null;
-
-                return ctrlObj;
+                return null;
             }
             catch (Exception exx)
             {
@@ -940,9 +935,7 @@ namespace cdcnadddcn_
             try
             {
 
-                IControl ctrlObj = null;
-
-                return ctrlObj;
+                return null;
             }
             catch (Exception exx)
             {
@@ -957,9 +950,7 @@ namespace cdcnadddcn_
            
             try
             {
-                IControl ctrlObj = null;
-
-                return ctrlObj;
+                return null;
             }
             catch (Exception exx)
             {
@@ -974,9 +965,7 @@ namespace cdcnadddcn_
            
             try
             {
-                IControl ctrlObj = null;
-
-                return ctrlObj;
+                return null;
             }
             catch (Exception exx1)
             {
@@ -993,9 +982,7 @@ namespace cdcnadddcn_
             try
             {
 
-                IControl ctrlObj = null;
-
-                return ctrlObj;
+                return null;
             }
             catch (Exception exx1)
             {

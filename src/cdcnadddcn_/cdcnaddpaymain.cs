@@ -23,10 +23,7 @@ namespace cdcnadddcn_
         {
             try
             {
-                IControl oControl;
-                oControl = null;
-
-                return oControl;
+                return null;
             }
             catch (Exception exx)
             {
@@ -43,11 +40,9 @@ namespace cdcnadddcn_
         /// <param name="nInstance"></param>
         public string GetDataItem(string sLinkID, string sDataItemName, long nInstance)
         {
-            string sDataItemValue;
             try
             {
-                sDataItemValue = "";
-                return sDataItemValue;
+                return "";
             }
             catch (Exception exx)
             {
@@ -100,9 +95,7 @@ namespace cdcnadddcn_
         {
             try
             {
-                IGlobalVariable oVariable;
-                oVariable = null;
-                return oVariable;
+                return null;
             }
             catch (Exception exx)
             {
@@ -227,8 +220,7 @@ namespace cdcnadddcn_
         {
             try
             {
-                object getCV = true;
-                return getCV;
+                return true;
             }
             catch (Exception ex)
             {
@@ -297,10 +289,7 @@ namespace cdcnadddcn_
         {
             try
             {
-                string sDisplayUrl;
-                sDisplayUrl = "";
-
-                return sDisplayUrl;
+                return "";
             }
             catch (Exception exx)
             {
@@ -697,10 +686,7 @@ namespace cdcnadddcn_
         {
             try
             {
-                Ramco.VW.RT.Web.Controls.IControl getCl;
-                getCl = null;
-
-                return getCl;
+                return null;
             }
             catch (Exception exx)
             {
@@ -714,10 +700,7 @@ namespace cdcnadddcn_
         {
             try
             {
-                Ramco.VW.RT.Web.Controls.IControl getCl;
-                getCl = null;
-
-                return getCl;
+                return null;
             }
             catch (Exception exx)
             {
@@ -730,10 +713,7 @@ namespace cdcnadddcn_
         {
             try
             {
-                Ramco.VW.RT.Web.Controls.IControl getCl;
-                getCl = null;
-
-                return getCl;
+                return null;
             }
             catch (Exception exx)
             {
@@ -747,10 +727,7 @@ namespace cdcnadddcn_
         {
             try
             {
-                Ramco.VW.RT.Web.Controls.IControl getCl;
-                getCl = null;
-
-                return getCl;
+                return null;
             }
             catch (Exception exx)
             {
@@ -763,10 +740,7 @@ namespace cdcnadddcn_
         {
             try
             {
-                Ramco.VW.RT.Web.Controls.IControl getCl;
-                getCl = null;
-
-                return getCl;
+                return null;
             }
             catch (Exception exx1)
             {
@@ -780,10 +754,7 @@ namespace cdcnadddcn_
         {
             try
             {
-                Ramco.VW.RT.Web.Controls.IControl getCl;
-                getCl = null;
-
-                return getCl;
+                return null;
             }
             catch (Exception exx1)
             {
@@ -799,10 +770,7 @@ namespace cdcnadddcn_
         {
             try
             {
-                string getDI;
-                getDI = "";
-
-                return getDI;
+                return "";
             }
             catch (Exception exx)
             {
@@ -816,10 +784,7 @@ namespace cdcnadddcn_
         {
             try
             {
-                string getDI;
-                getDI = "";
-
-                return getDI;
+                return "";
             }
             catch (Exception exx)
             {
@@ -832,9 +797,7 @@ namespace cdcnadddcn_
         {
             try
             {
-                string getDI;
-                getDI = "";
-                return getDI;
+                return "";
             }
             catch (Exception exx)
             {
@@ -848,9 +811,7 @@ namespace cdcnadddcn_
         {
             try
             {
-                string getDI;
-                getDI = "";
-                return getDI;
+                return "";
             }
             catch (Exception exx)
             {
@@ -863,9 +824,7 @@ namespace cdcnadddcn_
         {
             try
             {
-                string getDI;
-                getDI = "";
-                return getDI;
+                return "";
             }
             catch (Exception exx1)
             {
@@ -879,9 +838,7 @@ namespace cdcnadddcn_
         {
             try
             {
-                string getDI;
-                getDI = "";
-                return getDI;
+                return "";
             }
             catch (Exception exx1)
             {
@@ -897,9 +854,7 @@ namespace cdcnadddcn_
         {
             try
             {
-                long getDI;
-                getDI = 1;
-                return getDI;
+                return 1;
             }
             catch (Exception exx)
             {
@@ -913,9 +868,7 @@ namespace cdcnadddcn_
         {
             try
             {
-                long getDI;
-                getDI = 1;
-                return getDI;
+                return 1;
             }
             catch (Exception exx)
             {
@@ -928,9 +881,7 @@ namespace cdcnadddcn_
         {
             try
             {
-                long getDI;
-                getDI = 1;
-                return getDI;
+                return 1;
             }
             catch (Exception exx)
             {
@@ -945,9 +896,7 @@ namespace cdcnadddcn_
         {
             try
             {
-                long getDI;
-                getDI = 1;
-                return getDI;
+                return 1;
             }
             catch (Exception exx)
             {
@@ -961,9 +910,7 @@ namespace cdcnadddcn_
         {
             try
             {
-                long getDI;
-                getDI = 1;
-                return getDI;
+                return 1;
             }
             catch (Exception exx1)
             {
@@ -977,9 +924,7 @@ namespace cdcnadddcn_
         {
             try
             {
-                long getDI;
-                getDI = 1;
-                return getDI;
+                return 1;
             }
             catch (Exception exx1)
             {
@@ -1080,10 +1025,7 @@ namespace cdcnadddcn_
         {
             try
             {
-                Ramco.VW.RT.Web.Controls.IGlobalVariable getGV;
-                getGV = null;
-
-                return getGV;
+                return null;
             }
             catch (Exception exx)
             {
@@ -1097,10 +1039,7 @@ namespace cdcnadddcn_
         {
             try
             {
-                Ramco.VW.RT.Web.Controls.IGlobalVariable getGV;
-                getGV = null;
-
-                return getGV;
+                return null;
             }
             catch (Exception exx)
             {
@@ -1701,9 +1640,7 @@ namespace cdcnadddcn_
         {
             try
             {
-                object getCV;
-                getCV = null;
-                return getCV;
+                return null;
             }
             catch (Exception ex)
             {
@@ -1717,9 +1654,7 @@ namespace cdcnadddcn_
         {
             try
             {
-                object getCV;
-                getCV = null;
-                return getCV;
+                return null;
             }
             catch (Exception ex)
             {
@@ -1732,9 +1667,7 @@ namespace cdcnadddcn_
         {
             try
             {
-                object getCV;
-                getCV = null;
-                return getCV;
+                return null;
             }
             catch (Exception ex)
             {
@@ -1748,9 +1681,7 @@ namespace cdcnadddcn_
         {
             try
             {
-                object getCV;
-                getCV = null;
-                return getCV;
+                return null;
             }
             catch (Exception ex)
             {
@@ -1763,9 +1694,7 @@ namespace cdcnadddcn_
         {
             try
             {
-                object getCV;
-                getCV = null;
-                return getCV;
+                return null;
             }
             catch (Exception ex1)
             {
@@ -1779,9 +1708,7 @@ namespace cdcnadddcn_
         {
             try
             {
-                object getCV;
-                getCV = null;
-                return getCV;
+                return null;
             }
             catch (Exception ex1)
             {
@@ -1992,9 +1919,7 @@ namespace cdcnadddcn_
         {
             try
             {
-                string sDisplayUrl;
-                sDisplayUrl = "";
-                return sDisplayUrl;
+                return "";
             }
             catch (Exception exx)
             {
@@ -2007,9 +1932,7 @@ namespace cdcnadddcn_
         {
             try
             {
-                string sDisplayUrl;
-                sDisplayUrl = "";
-                return sDisplayUrl;
+                return "";
             }
             catch (Exception exx)
             {
@@ -2022,9 +1945,7 @@ namespace cdcnadddcn_
         {
             try
             {
-                string sDisplayUrl;
-                sDisplayUrl = "";
-                return sDisplayUrl;
+                return "";
             }
             catch (Exception exx)
             {
