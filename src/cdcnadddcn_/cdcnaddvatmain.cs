@@ -2333,12 +2333,12 @@ namespace cdcnadddcn_
         {
             try
             {
-                ISessionManager lSManager;
-                IMessage ILMsg;
+                ISessionManager ISManager;
+                IMessage IMsg;
 
-                lSManager = (ISessionManager)HttpContext.Current.Session["SessionManager"];
-                ILMsg = lSManager.GetMessageObject();
-                ILMsg.AddMessage(sErrNumber, sErrMessage, sMethod, string.Empty, "5");
+                ISManager = (ISessionManager)HttpContext.Current.Session["SessionManager"];
+                IMsg = ISManager.GetMessageObject();
+                IMsg.AddMessage(sErrNumber, sErrMessage, sMethod, string.Empty, "5");
             }
             catch (Exception)
             {
